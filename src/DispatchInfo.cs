@@ -1,0 +1,11 @@
+namespace WSAHelper
+{
+    /// <summary>
+    /// Filled in by the worker thread. Error stays null unless the work throws.
+    /// </summary>
+    public class DispatchInfo
+    {
+        public bool IsDone;
+        public string Error;
+    }
+}
