@@ -24,5 +24,12 @@ namespace WSAHelper
             }
             Assert.Equal(error, info.Error);
         }
+
+        [Fact]
+        public void GetDatabaseReturnsTheSameDatabase()
+        {
+            Assert.NotNull(WSABridge.GetDatabase());
+            Assert.Same(WSABridge.GetDatabase(), WSABridge.GetDatabase());
+        }
     }
 }
