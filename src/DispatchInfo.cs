@@ -5,7 +5,7 @@ namespace WSAHelper
     /// </summary>
     public class DispatchInfo
     {
-        public bool IsDone;
+        public volatile bool IsDone;
         public string Error;
     }
 }
